@@ -52,6 +52,16 @@ namespace LCD数字
         Period
     }
 
+    [ComImport, Guid("3BFD5348-9856-4EF9-8EF8-6F227BF72790"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface __LCD
+    {
+    }
+
+    [ComEventInterface(typeof(__LCD), typeof(__LCD_EventProvider))]
+    public interface __LCD_Event
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed class __LCD_SinkHelper : __LCD
     {
@@ -98,6 +108,18 @@ namespace LCD数字
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        public void Finalize()
+        {
+            if (this.m_ConnectionPoint != null)
+            {
+                foreach (__LCD_SinkHelper helper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                this.m_ConnectionPoint = null;
+            }
         }
     }
 }
