@@ -102,6 +102,7 @@ namespace LCD数字
             // The cast throws InvalidCastException when the object does not implement
             // IConnectionPointContainer.
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
+            this.Init();
         }
 
         public void Dispose()
