@@ -4,7 +4,6 @@ namespace LCD数字
     using System.Collections;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
-    using System.Security.Permissions;
 
     /// <summary>
     /// Members take implicit values from zero, so reordering them changes the numbers exchanged
