@@ -81,17 +81,14 @@ namespace LCD数字
 
         private void Init()
         {
-            IConnectionPoint point;
             // The Guid(byte[]) constructor requires exactly 16 bytes and throws ArgumentException
             // for any other length.
-            byte[] b = new byte[] { 
+            Guid riid = new Guid(new byte[] { 
                 0x48, 0x53, 0xfd, 0x3b, 0x56, 0x98, 0xf9, 0x4e, 0x8e, 0xf8, 0x6f, 0x22, 0x7b, 0xf7, 0x27, 0x90
-             };
-            Guid riid = new Guid(b);
+             });
             // FindConnectionPoint returns the event connection point whose interface ID is riid,
             // which is the source that event sinks attach to.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             // The sink list starts empty, and every helper added later is tracked here.
             this.m_aEventSinkHelpers = new ArrayList();
         }
